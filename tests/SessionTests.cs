@@ -26,7 +26,7 @@ public class SessionTests
         Assert.Empty(session.Logs);
         Assert.Empty(session.ListIds);
         Assert.Empty(session.ListIdsStr);
-        Assert.Equal(0, session.JmlInsert + session.JmlUpdate + session.JmlIgnored);
+        Assert.Equal((0, 0, 0), (session.JmlInsert, session.JmlUpdate, session.JmlIgnored));
         Assert.Equal(DateTimeKind.Utc, session.LastUpdate.Kind);
 
         session.JmlInsert = 2;
