@@ -16,31 +16,31 @@ namespace Obsalin
         /// properties and not each value twice.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pd;
+        private string _about;
 
         public string about
         {
-            get => pd;
-            set => pd = value;
+            get => _about;
+            set => _about = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pe;
+        private bool _anonymous;
 
         public bool anonymous
         {
-            get => pe;
-            set => pe = value;
+            get => _anonymous;
+            set => _anonymous = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pf;
+        private bool _hasPhone;
 
         public bool has_phone
         {
-            get => pf;
-            set => pf = value;
+            get => _hasPhone;
+            set => _hasPhone = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pg;
+        private int _id;
 
         /// <summary>
         /// The attribute binds the JSON key "id", while properties without one bind by their own
@@ -50,55 +50,55 @@ namespace Obsalin
         [JsonProperty("id")]
         public int Id
         {
-            get => pg;
-            set => pg = value;
+            get => _id;
+            set => _id = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxUserImages[] ph;
+        private OlxUserImages[] _images;
 
         /// <summary>
         /// Stays null when the reply has no images key, so callers must check it before iterating.
         /// </summary>
         public OlxUserImages[] images
         {
-            get => ph;
-            set => ph = value;
+            get => _images;
+            set => _images = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pi;
+        private bool _isBanned;
 
         public bool is_banned
         {
-            get => pi;
-            set => pi = value;
+            get => _isBanned;
+            set => _isBanned = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pj;
+        private bool _isBusiness;
 
         public bool is_business
         {
-            get => pj;
-            set => pj = value;
+            get => _isBusiness;
+            set => _isBusiness = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pk;
+        private bool _isPhoneVisible;
 
         public bool is_phone_visible
         {
-            get => pk;
-            set => pk = value;
+            get => _isPhoneVisible;
+            set => _isPhoneVisible = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pl;
+        private string _language;
 
         [JsonProperty("lang")]
         public string Language
         {
-            get => pl;
-            set => pl = value;
+            get => _language;
+            set => _language = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private object pm;
+        private object _locations;
 
         /// <summary>
         /// Typed as object, so Newtonsoft.Json stores whatever JSON shape arrives, typically as a
@@ -106,49 +106,49 @@ namespace Obsalin
         /// </summary>
         public object locations
         {
-            get => pm;
-            set => pm = value;
+            get => _locations;
+            set => _locations = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pn;
+        private string _name;
 
         [JsonProperty("name")]
         public string Name
         {
-            get => pn;
-            set => pn = value;
+            get => _name;
+            set => _name = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool po;
+        private bool _nameProvided;
 
         public bool name_provided
         {
-            get => po;
-            set => po = value;
+            get => _nameProvided;
+            set => _nameProvided = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pp;
+        private string _phone;
 
         public string phone
         {
-            get => pp;
-            set => pp = value;
+            get => _phone;
+            set => _phone = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxShowroomAddress pq;
+        private OlxShowroomAddress _showroomAddress;
 
         public OlxShowroomAddress showroom_address
         {
-            get => pq;
-            set => pq = value;
+            get => _showroomAddress;
+            set => _showroomAddress = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pr;
+        private string _verificationStatus;
 
         public string verification_status
         {
-            get => pr;
-            set => pr = value;
+            get => _verificationStatus;
+            set => _verificationStatus = value;
         }
     }
 }
