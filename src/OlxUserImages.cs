@@ -10,23 +10,23 @@ namespace Obsalin
     public class OlxUserImages
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ps;
+        private string _externalId;
 
         public string external_id
         {
-            get => ps;
-            set => ps = value;
+            get => _externalId;
+            set => _externalId = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pt;
+        private int _height;
 
         public int height
         {
-            get => pt;
-            set => pt = value;
+            get => _height;
+            set => _height = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private long pu;
+        private long _id;
 
         /// <summary>
         /// This is wider than the profile's int Id, so image ids beyond Int32 range still
@@ -35,17 +35,17 @@ namespace Obsalin
         [JsonProperty("id")]
         public long Id
         {
-            get => pu;
-            set => pu = value;
+            get => _id;
+            set => _id = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pv;
+        private string _url;
 
         [JsonProperty("url")]
         public string Url
         {
-            get => pv;
-            set => pv = value;
+            get => _url;
+            set => _url = value;
         }
     }
 }
