@@ -11,7 +11,7 @@ namespace Obsalin
     public class OlxShowroomAddress
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pw;
+        private string _pincode;
 
         /// <summary>
         /// With no JsonProperty this binds by its own name. Newtonsoft.Json also accepts a
@@ -19,52 +19,52 @@ namespace Obsalin
         /// </summary>
         public string Pincode
         {
-            get => pw;
-            set => pw = value;
+            get => _pincode;
+            set => _pincode = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string px;
+        private string _addressLine1;
 
         public string addressLine1
         {
-            get => px;
-            set => px = value;
+            get => _addressLine1;
+            set => _addressLine1 = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string py;
+        private string _addressLine2;
 
         public string addressLine2
         {
-            get => py;
-            set => py = value;
+            get => _addressLine2;
+            set => _addressLine2 = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pz;
+        private string _locality;
 
         public string locality
         {
-            get => pz;
-            set => pz = value;
+            get => _locality;
+            set => _locality = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string qa;
+        private string _city;
 
         [JsonProperty("city")]
         public string City
         {
-            get => qa;
-            set => qa = value;
+            get => _city;
+            set => _city = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string qb;
+        private string _state;
 
         public string state
         {
-            get => qb;
-            set => qb = value;
+            get => _state;
+            set => _state = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string qc;
+        private string _latitude;
 
         /// <summary>
         /// Coordinates are kept as text, so any numeric use needs parsing by the caller, and a
@@ -72,16 +72,16 @@ namespace Obsalin
         /// </summary>
         public string latitude
         {
-            get => qc;
-            set => qc = value;
+            get => _latitude;
+            set => _latitude = value;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string qd;
+        private string _longitude;
 
         public string longitude
         {
-            get => qd;
-            set => qd = value;
+            get => _longitude;
+            set => _longitude = value;
         }
     }
 }
